@@ -15,7 +15,7 @@ internal sealed class _SmallBasicProgram
 	internal static void _Main()
 	{
 		SmallBasicApplication.BeginProgram();
-		TextWindow.WriteLine((Primitive)"Введи два числа:");
+		TextWindow.WriteLine("Введи два числа:");
 		_SmallBasicProgram.firstNumber = TextWindow.ReadNumber();
 		_SmallBasicProgram.secondNumber = TextWindow.ReadNumber();
 		// Choosing the order makes the result never negative: 3 and 8 give 8 - 3 = 5 either way.
@@ -30,7 +30,7 @@ internal sealed class _SmallBasicProgram
 		}
 		// Adding a Primitive to the text concatenates rather than sums, since the left operand is
 		// a string.
-		TextWindow.WriteLine((Primitive)"Разность чисел равна " + _SmallBasicProgram.difference);
+		TextWindow.WriteLine("Разность чисел равна " + _SmallBasicProgram.difference);
 		// Keeps the window open so the result can be read before exit.
 		TextWindow.PauseIfVisible();
 		SmallBasicApplication.EndProgram();
